@@ -7,4 +7,4 @@ pg_ctlcluster 15 main status >/dev/null || pg_ctlcluster 15 main start
 su postgres -c "psql -q -c \"ALTER USER postgres PASSWORD 'postgres'\"; dropdb --if-exists assetinv; createdb assetinv"
 PGPASSWORD=postgres psql -q -h localhost -U postgres -d assetinv -f 002_KingdeeOBLATIAPDADataDal/schema.sql
 dotnet build tests
-dotnet test tests --no-build
+xvfb-run -a dotnet test tests --no-build

@@ -53,12 +53,13 @@ namespace  Kingdee.OBLATIA.PDA.AssetInvService
                 string lsMsg = "出现应用程序未处理的异常：" + DateTime.Now.ToString() + "\r\n";
                 if (ex != null)
                 {
-                    // The formatted text is built but not stored or shown.
+                    // The formatted text is written to the program's log.
                     string logstr = string.Format(lsMsg + "异常类型：{0}\r\n异常消息：{1}\r\n异常信息：{2}\r\n",
                           ex.GetType().Name, ex.Message, ex.StackTrace);
+                    LogHelper.WriteLog(logstr);
                 }
                 else
-                    string.Format("应用程序线程错误:{0}", ex);
+                    LogHelper.WriteLog(string.Format("应用程序线程错误:{0}", ex));
             }
         }
 
@@ -78,9 +79,10 @@ namespace  Kingdee.OBLATIA.PDA.AssetInvService
             {
                 string erromsg = string.Format(lsMsg + "异常类型：{0}\r\n异常消息：{1}\r\n异常信息：{2}\r\n",
                        error.GetType().Name, error.Message, error.StackTrace);
+                LogHelper.WriteLog(erromsg);
             }
             else
-                string.Format("应用程序线程错误:{0}", e);
+                LogHelper.WriteLog(string.Format("应用程序线程错误:{0}", e));
         }
 
         /// <summary>
@@ -94,9 +96,9 @@ namespace  Kingdee.OBLATIA.PDA.AssetInvService
             Exception ex = e.ExceptionObject as Exception;
             string lsMsg = "出现应用程序未处理的异常：" + DateTime.Now.ToString() + "\r\n";
             if (ex != null)
-                string.Format(lsMsg + "Application UnhandledException:{0};\n\r堆栈信息:{1}", ex.Message, ex.StackTrace);
+                LogHelper.WriteLog(string.Format(lsMsg + "Application UnhandledException:{0};\n\r堆栈信息:{1}", ex.Message, ex.StackTrace));
             else
-                string.Format("Application UnhandledError:{0}", e);
+                LogHelper.WriteLog(string.Format("Application UnhandledError:{0}", e));
         }
         #endregion
     }
