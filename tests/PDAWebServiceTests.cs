@@ -12,7 +12,7 @@ namespace Kingdee.OBLATIA.PDA.Tests
         {
             PDAWebServiceSoapClient client = new PDAWebServiceSoapClient();
             Assert.Null(client.GetLicense("SN-1"));
-            Assert.Throws<FaultException>(() => client.GetPDALicense("SN-1"));
+            Assert.Equal("No licence for SN-1", Assert.ThrowsAny<FaultException>(() => client.GetPDALicense("SN-1")).Message);
         }
 
         [Fact]

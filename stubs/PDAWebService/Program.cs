@@ -56,6 +56,8 @@ namespace PDAWebService
         string getLabelKISProductID(string label);
     }
 
+    // Mono sends the text of a plain FaultException only with exception detail on.
+    [ServiceBehavior(IncludeExceptionDetailInFaults = true)]
     public class PDAWebService : IPDAWebServiceSoap
     {
         // label -> { product id, status }
