@@ -70,10 +70,11 @@ namespace PDAWebService
                 string[] fields = line.Split(',');
                 Labels[fields[0]] = new[] { fields[1], fields[2] };
             }
-            ServiceHost host = new ServiceHost(typeof(PDAWebService), new Uri(ConfigurationManager.AppSettings["Address"]));
+            string address = ConfigurationManager.AppSettings["Address"];
+            ServiceHost host = new ServiceHost(typeof(PDAWebService), new Uri(address));
             host.AddServiceEndpoint(typeof(IPDAWebServiceSoap), new BasicHttpBinding(), "");
             host.Open();
-            Console.WriteLine("PDA web service stand-in listening at " + ConfigurationManager.AppSettings["Address"]);
+            Console.WriteLine("PDA web service stand-in listening at " + address);
             Thread.Sleep(Timeout.Infinite);
         }
 
