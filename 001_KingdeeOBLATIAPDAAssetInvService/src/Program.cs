@@ -35,9 +35,8 @@ namespace  Kingdee.OBLATIA.PDA.AssetInvService
                 {
                     // Skips this process by Id, so only other copies with the same process name
                     // are checked. The path test compares this assembly's location, slashes turned
-                    // to backslashes, with this process's own main module file name, not the other
-                    // process's.
-                    if ((myProcess.Id != currentProcess.Id) && ((Assembly.GetExecutingAssembly().Location.Replace("/", "\\")) == (currentProcess.MainModule.FileName.ToString())))
+                    // to backslashes, with the other process's main module file name.
+                    if ((myProcess.Id != currentProcess.Id) && ((Assembly.GetExecutingAssembly().Location.Replace("/", "\\")) == (myProcess.MainModule.FileName.ToString())))
                     {
                         GC.Collect();
                         Application.Exit();
