@@ -5,7 +5,7 @@ set -e
 cd "$(dirname "$0")"
 pg_ctlcluster 15 main status >/dev/null || pg_ctlcluster 15 main start
 su postgres -c "psql -q -c \"ALTER USER postgres PASSWORD 'postgres'\"; dropdb --if-exists assetinv; createdb assetinv"
-PGPASSWORD=postgres psql -q -h localhost -U postgres -d assetinv -f 002_KingdeeOBLATIAPDADataDal/schema.sql
+PGPASSWORD=postgres psql -q -h localhost -U postgres -d assetinv -f Kingdee.OBLATIA.PDA.DataDal/schema.sql
 dotnet build tests
 dotnet build stubs/PDAWebService
 mono stubs/PDAWebService/bin/Debug/net48/PDAWebService.exe &
