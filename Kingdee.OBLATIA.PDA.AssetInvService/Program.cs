@@ -36,7 +36,7 @@ namespace  Kingdee.OBLATIA.PDA.AssetInvService
                     // Skips this process by Id, so only other copies with the same process name
                     // are checked. The path test compares this assembly's location, slashes turned
                     // to backslashes, with the other process's main module file name.
-                    if ((myProcess.Id != currentProcess.Id) && ((Assembly.GetExecutingAssembly().Location.Replace("/", "\\")) == (myProcess.MainModule.FileName.ToString())))
+                    if ((myProcess.Id != currentProcess.Id) && ((Assembly.GetExecutingAssembly().Location.Replace("/", "\\")) == (myProcess.MainModule.FileName)))
                     {
                         GC.Collect();
                         Application.Exit();
